@@ -154,7 +154,8 @@ namespace UnityEngine
         public static SystemLanguage systemLanguage;
         public static RuntimePlatform platform;
         public static string persistentDataPath =
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "EscapeGame");
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,
+                Environment.SpecialFolderOption.Create), "EscapeGame");
 
         public static void OpenURL(string url) => Console.WriteLine("[open] " + url);
     }
