@@ -16,7 +16,7 @@ public class NowNetwork : MonoBehaviour
     void Start()
     {
         nextTime = Time.time;
-        den1 = GetComponent<GameObject>();
+        if (den1 == null) den1 = gameObject;
     }
 
     void Update()
@@ -26,9 +26,8 @@ public class NowNetwork : MonoBehaviour
             {
                 
                 GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
-                // The next toggle time advances only while offline, by interval from the previous
-                // one.
-                nextTime += interval;
+                // The next toggle comes interval seconds after this one.
+                nextTime = Time.time + interval;
             }
     }
 }

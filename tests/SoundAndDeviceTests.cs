@@ -60,6 +60,17 @@ public class SoundAndDeviceTests : World
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Wait(2);
         Assert.True(light.enabled);
+        // Offline again after seconds online: one toggle, not one a frame to make up the lost time.
+        Application.internetReachability = NetworkReachability.NotReachable;
+        int toggles = 0;
+        for (int frame = 0; frame < 15; frame++)
+        {
+            bool was = light.enabled;
+            Wait(1f / 30);
+            toggles += light.enabled != was ? 1 : 0;
+        }
+        Assert.Equal(1, toggles);
+        Assert.Equal("NowNetwork.den1", Get<NowNetwork>().den1.name);
     }
 
     [Fact]
