@@ -59,7 +59,7 @@ public class MoveEnd : MonoBehaviour
             // フラグを保存したキー名
             string KeyFlag = string.Format("flag{0:D3}", i);
             // フラグの値を読み込んで、フラグに代入（最初は0を返します）
-            FlagManager.Instance.flags[i] = (PlayerPrefs.GetInt(KeyFlag) == 0 ? false : true);
+            FlagManager.Instance.flags[i] = PlayerPrefs.GetInt(KeyFlag) != 0;
         }
     }
 

@@ -66,7 +66,7 @@ public class MovesTitle : MonoBehaviour
             string key = string.Format("flag{0:D3}", i);
             // Keys are zero-padded to three digits, e.g. index 7 reads flag007; a key that was
             // never saved reads 0 and so becomes false.
-            SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = (0 != PlayerPrefs.GetInt(key)) ? true : false;
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = PlayerPrefs.GetInt(key) != 0;
         }
     }
 
