@@ -23,7 +23,7 @@ public class nowload : MonoBehaviour
 
         if (time > Del_time)
         {
-            loadingImg.gameObject.SetActive(false);
+            loadingImg.SetActive(false);
         }
     }
 

@@ -62,7 +62,6 @@ namespace UnityEngine
         }
 
         public RectTransform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf { get; private set; } = true;
         public void SetActive(bool value) => activeSelf = value;
 
